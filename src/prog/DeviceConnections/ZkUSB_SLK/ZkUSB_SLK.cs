@@ -1,0 +1,24 @@
+using System;
+using DeviceConnections;
+
+namespace ZkUSB_SLK
+{
+    public class ZkUSB_SLK : DeviceConnection
+    {
+        public ZkUSB_SLK(string idDevice, string name, string location, int password, string ip, int port, Boolean enable, Int32 machineNumber, Boolean timeDevice, Boolean accessDevice, Boolean deleteMovimentsAfterImport, Boolean isIntegrated, Boolean needCardConversion, Boolean needSentTwoCards, int numberToAddTwoCards, Boolean useGroups, int addHoursInDaylightSavings, int deviceTimeZone, int valueAddInSummerTime, Boolean timeAndAccessMovementDefinedInDevice, Boolean exclusiveTaskDevice)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport, isIntegrated, needCardConversion, needSentTwoCards, numberToAddTwoCards, useGroups, addHoursInDaylightSavings, deviceTimeZone, valueAddInSummerTime, timeAndAccessMovementDefinedInDevice, exclusiveTaskDevice)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+        }
+
+        public int Password { get; }
+        public string Ip { get; }
+        public int Port { get; }
+        public Boolean Enable { get; }
+        public Int32 MachineNumber { get; }
+    }
+}
