@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DeviceConnections.Tests
 {
-    public class JobTests
+    public class SuportedDevicesTests
     {
         [Theory]
         [InlineData("ZkBioDevice", "ZkNewDeviceConnectorForm.ZkNewDeviceConnectorForm")]
